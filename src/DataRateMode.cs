@@ -1,0 +1,8 @@
+namespace EvveVex.Executive.FC
+{
+	/// <summary>The data rate mode; the type of ServerFcPortPropertiesData.DataRateMode.</summary>
+	public enum DataRateMode
+	{
+		Unknown = 0
+	}
+}

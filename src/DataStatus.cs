@@ -1,0 +1,8 @@
+namespace EvveVex.Executive
+{
+	/// <summary>The data status; the type of LogicalDiskData.DataStatus.</summary>
+	public enum DataStatus
+	{
+		Format = 0
+	}
+}

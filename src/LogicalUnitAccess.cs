@@ -1,0 +1,8 @@
+namespace EvveVex.Executive
+{
+	/// <summary>The logical unit access; the type of VirtualLogicalUnitData.Access.</summary>
+	public enum LogicalUnitAccess
+	{
+		Unknown = 0
+	}
+}
