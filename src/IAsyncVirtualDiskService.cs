@@ -90,7 +90,7 @@ namespace EvveVex.Executive
 		[OperationContract(AsyncPattern = true)]
 		IAsyncResult BeginCreateVirtualDisksEx(VirtualDiskData virtualDisk, PoolVolumeType type, string firstPoolId,
 			string secondPoolId, string backupPoolId, ScsiPortNexusData firstMapping, ScsiPortNexusData secondMapping,
-			ScsiPortNexusData backupMapping, LUN firstLun, LUN secondLun, LUN backupLUN, uint numDisks,
+			ScsiPortNexusData backupMapping, LUN firstLun, LUN secondLun, LUN backupLun, uint numDisks,
 			string[] assignToUsers, AsyncCallback callback, object asyncState);
 		VirtualDiskData[] EndCreateVirtualDisksEx(IAsyncResult result);
 

@@ -117,9 +117,11 @@ namespace EvveVex.Executive
 				return;
 			}
 
-			// int.MaxValue places no size limit on the fault buffer. Reading the fault consumes
-			// the reply message, so it can only be inspected once here.
-			MessageFault fault = MessageFault.CreateFault(reply, int.MaxValue);
+			// int.MaxValue places no size limit on the fault buffer. The fault is read from a
+			// buffered copy and a fresh copy is handed back, so the reply stays readable.
+			MessageBuffer buffer = reply.CreateBufferedCopy(int.MaxValue);
+			reply = buffer.CreateMessage();
+			MessageFault fault = MessageFault.CreateFault(buffer.CreateMessage(), int.MaxValue);
 			// The fault code name is matched against the type name, so a server fault with any
 			// other code falls through and reaches the client as WCF would normally surface it.
 			if (fault.Code.Name == typeof(ExecutiveError).Name)

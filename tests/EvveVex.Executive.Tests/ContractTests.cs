@@ -19,7 +19,7 @@ namespace EvveVex.Executive.Tests
 
 			foreach (Type contract in contracts)
 			{
-				ContractDescription description = ContractDescription.GetContract(contract);
+				ContractDescription.GetContract(contract);
 				Type callback = CallbackOf(contract);
 
 				foreach (Type baseContract in contract.GetInterfaces().Where(i => i.IsDefined(typeof(ServiceContractAttribute), false)))
@@ -27,6 +27,24 @@ namespace EvveVex.Executive.Tests
 					Type baseCallback = CallbackOf(baseContract);
 					Assert.True(baseCallback == null || (callback != null && baseCallback.IsAssignableFrom(callback)),
 						contract.Name + " inherits " + baseContract.Name + " but its callback does not derive from " + baseCallback);
+				}
+			}
+		}
+
+		[Fact]
+		public void EveryParameterTheClientFormSendsIsOneTheServiceFormReads()
+		{
+			// Parameter names are the message's element names, so a name the service does not know
+			// never reaches it.
+			ContractDescription service = ContractDescription.GetContract(typeof(IStorageServices));
+
+			foreach (OperationDescription clientOperation in ContractDescription.GetContract(typeof(IAsyncStorageServices)).Operations)
+			{
+				OperationDescription serviceOperation = service.Operations.Find(clientOperation.Name);
+
+				foreach (MessagePartDescription part in clientOperation.Messages[0].Body.Parts)
+				{
+					Assert.True(serviceOperation.Messages[0].Body.Parts.Any(p => p.Name == part.Name), clientOperation.Name + " sends " + part.Name);
 				}
 			}
 		}
