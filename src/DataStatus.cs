@@ -3,6 +3,6 @@ namespace EvveVex.Executive
 	/// <summary>The data status; the type of LogicalDiskData.DataStatus.</summary>
 	public enum DataStatus
 	{
-		Format = 0
+		Unknown = 0
 	}
 }
