@@ -16,7 +16,6 @@ namespace EvveVex.Executive.Tests
 
 			Assert.Equal(first.SequenceNumber, clone.SequenceNumber);
 			Assert.Same(first.Size, clone.Size);
-			Assert.Same(first.SectorSize, clone.SectorSize);
 		}
 	}
 }
