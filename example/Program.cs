@@ -42,6 +42,7 @@ namespace EvveVex.Executive.Example
 			using (StandInExecutive executive = new StandInExecutive())
 			{
 				Callback callback = new Callback();
+				// PublicServiceBindings needs WCF's reliable sessions and Windows message security, which Mono does not have.
 				DuplexChannelFactory<IAsyncExecutiveService> factory = new DuplexChannelFactory<IAsyncExecutiveService>(
 					new InstanceContext(callback), new NetTcpBinding(SecurityMode.None),
 					new EndpointAddress(PublicServiceAddress.GetTcpAddress<IAsyncExecutiveService>("127.0.0.1", false)));

@@ -32,6 +32,7 @@ namespace EvveVex.Executive.Tests
 
 		private static DuplexChannelFactory<IAsyncExecutiveService> Connect(Callback callback)
 		{
+			// PublicServiceBindings needs WCF's reliable sessions and Windows message security, which Mono does not have.
 			return new DuplexChannelFactory<IAsyncExecutiveService>(new InstanceContext(callback), new NetTcpBinding(SecurityMode.None),
 				new EndpointAddress(PublicServiceAddress.GetTcpAddress<IAsyncExecutiveService>("127.0.0.1", false)));
 		}
