@@ -35,6 +35,7 @@ namespace EvveVex.Executive
         /// </summary>
         /// <returns>The configuration after the reset.</returns>
         [OperationContract]
+		[RequiredPrivileges( ExecutivePrivileges.Load )]
         ConfigurationData ResetConfiguration();
 
         #endregion

@@ -225,10 +225,9 @@ namespace EvveVex.Executive
         bool TestSupportBundleRelayAddress(string supportBundleRelayAddress);
 
         /// <summary>
-        /// This has no RequiredPrivileges attribute. CompleteTestEndpointConnectivity returns the
-        /// results for the id it yields.
+        /// CompleteTestEndpointConnectivity returns the results for the id this yields.
         /// </summary>
-        [OperationContract, UseAwaitAsyncLocking]
+        [OperationContract, UseAwaitAsyncLocking, RequiredPrivileges(ServerMachineGroupPrivileges.PerformAdministrativeOperation)]
         OperationData StartTestEndpointConnectivity(string endpointAddress);
 
         /// <summary>
@@ -469,14 +468,10 @@ ClientMachinePrivileges.ChangeBasicProperties)]
         [OperationContract, RequiredPrivileges(ClientMachinePrivileges.ChangeBasicProperties)]
         void ConnectVimHostiScsiPortToTargets(string iscsiPortId);
 
-        /// <summary>
-        /// This and RescanVimHostPort have no RequiredPrivileges attribute, unlike
-        /// ConnectVimHostiScsiPortToTargets.
-        /// </summary>
-        [OperationContract]
+        [OperationContract, RequiredPrivileges(ClientMachinePrivileges.ChangeBasicProperties)]
         void CleanupVimHostPortConnections(string iscsiPortId);
 
-        [OperationContract]
+        [OperationContract, RequiredPrivileges(ClientMachinePrivileges.ChangeBasicProperties)]
         void RescanVimHostPort(string portId);
 
         [OperationContract, RequiredPrivileges(GeneralPrivileges.QueryEntities)]

@@ -77,11 +77,9 @@ namespace EvveVex.Executive
 			netbinding.ReaderQuotas.MaxArrayLength = netbinding.MaxBufferSize;
 			netbinding.ReaderQuotas.MaxStringContentLength = netbinding.MaxBufferSize;
 			netbinding.ReaderQuotas.MaxBytesPerRead = netbinding.MaxBufferSize;
-			TcpTransportBindingElement transport = netbinding.CreateBindingElements().Find<TcpTransportBindingElement>();
-			// The binding element list is freshly created here, so this timeout change does not
-			// carry into the CustomBinding built on the next line.
-			transport.ChannelInitializationTimeout = netbinding.OpenTimeout;
 			sTcpBinding = new CustomBinding(netbinding);
+			TcpTransportBindingElement transport = sTcpBinding.Elements.Find<TcpTransportBindingElement>();
+			transport.ChannelInitializationTimeout = netbinding.OpenTimeout;
 
 			// Mutating the same NetTcpBinding after sTcpBinding was built; the second
 			// CustomBinding differs only in using username credentials.
@@ -89,9 +87,9 @@ namespace EvveVex.Executive
 				netbinding.Security.Message.ClientCredentialType = MessageCredentialType.UserName;
 
 			sCustomAuthTcpBinding = new CustomBinding(netbinding);
+			sCustomAuthTcpBinding.Elements.Find<TcpTransportBindingElement>().ChannelInitializationTimeout = netbinding.OpenTimeout;
 
-			// On older Windows sInteropBinding stays null, so InteropBinding rebuilds all bindings
-			// on every access and still returns null.
+			// On older Windows sInteropBinding stays null, and InteropBinding returns null.
 			if (WindowsVersion.IsWindows2012AndNewer())
 			{
 				TextMessageEncodingBindingElement encoding = new TextMessageEncodingBindingElement();
@@ -134,8 +132,7 @@ namespace EvveVex.Executive
 		public static bool Authentication
 		{
 			get { return sAuthentication; }
-			// Only the TCP binding is cleared; the others keep their old security until NetTcp is
-			// read and triggers a full rebuild.
+			// Clearing the TCP binding makes the next read of any binding rebuild them all.
 			set
 			{
 				lock (typeof(PublicServiceBindings))
@@ -169,7 +166,7 @@ namespace EvveVex.Executive
 			{
 				lock (typeof(PublicServiceBindings))
 				{
-					if (sNamedPipeBinding == null)
+					if (sTcpBinding == null)
 						CreateBindings();
 
 					return sNamedPipeBinding;
@@ -183,7 +180,7 @@ namespace EvveVex.Executive
 			{
 				lock (typeof(PublicServiceBindings))
 				{
-					if (sCustomAuthTcpBinding == null)
+					if (sTcpBinding == null)
 						CreateBindings();
 					
 					return sCustomAuthTcpBinding;
@@ -197,7 +194,7 @@ namespace EvveVex.Executive
 			{
 				lock (typeof(PublicServiceBindings))
 				{
-					if (sInteropBinding == null)
+					if (sTcpBinding == null)
 						CreateBindings();
 
 					return sInteropBinding;

@@ -34,6 +34,20 @@ namespace EvveVex.Executive.Tests
 			Assert.Equal(VirtualDiskPrivileges.Map | VirtualDiskPrivileges.Unmap, Required(typeof(IMappingService), "SetLogicalUnitAccess").VirtualDisks);
 		}
 
+		[Theory]
+		[InlineData(typeof(IConfigurationService), "ResetConfiguration", "SynchronizeConfiguration")]
+		[InlineData(typeof(IHostServices), "StartTestEndpointConnectivity", "StartTransferSupportBundle")]
+		[InlineData(typeof(IHostServices), "CleanupVimHostPortConnections", "ConnectVimHostiScsiPortToTargets")]
+		[InlineData(typeof(IHostServices), "RescanVimHostPort", "ConnectVimHostiScsiPortToTargets")]
+		public void AnOperationThatChangesTheSystemNeedsTheSamePrivilegesAsItsCounterpart(Type contract, string operation, string counterpart)
+		{
+			Assert.NotNull(contract.GetMethod(operation).GetCustomAttribute<RequiredPrivilegesAttribute>());
+			foreach (FieldInfo field in typeof(PrivilegeSet).GetFields())
+			{
+				Assert.Equal(field.GetValue(Required(contract, counterpart)), field.GetValue(Required(contract, operation)));
+			}
+		}
+
 		[Fact]
 		public void AnArgumentThatIsNoPrivilegeIsRefused()
 		{
