@@ -28,9 +28,9 @@ namespace EvveVex.Executive
 				if (OperationContext.Current == null)
 					return null;
 
-				int currentCustomHeaders = OperationContext.Current.IncomingMessageHeaders.FindHeader(HEADER_NAME, HEADER_NAMESPACE);
+				int headerIndex = OperationContext.Current.IncomingMessageHeaders.FindHeader(HEADER_NAME, HEADER_NAMESPACE);
 
-				if (currentCustomHeaders == -1)
+				if (headerIndex == -1)
 					return null;
 				else
 					return OperationContext.Current.IncomingMessageHeaders.GetHeader<AuthorizationContext>(HEADER_NAME, HEADER_NAMESPACE);

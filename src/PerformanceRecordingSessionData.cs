@@ -59,8 +59,7 @@ namespace EvveVex.Executive
 			// An Alias of "s1" with Running false gives "s1, Not running". A null Alias gives ",
 			// Not running".
 			string state = Running ? "Running" : "Not running";
-			string t = Alias + ", " + state;
-			return t;
+			return Alias + ", " + state;
 		}
 	}
 }

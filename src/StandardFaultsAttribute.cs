@@ -85,15 +85,15 @@ namespace EvveVex.Executive
 		private static FaultDescription MakeFault()
 		{
 			Type t = typeof(ExecutiveError);
-			string s = t.Name;
+			string action = t.Name;
 			DescriptionAttribute attrib = (DescriptionAttribute) Attribute.GetCustomAttribute(t, typeof(DescriptionAttribute));
 
 			if (attrib != null)
 			{
-				s = attrib.Description;
+				action = attrib.Description;
 			}
 
-			return new FaultDescription(s) { DetailType = t, Name = t.Name };
+			return new FaultDescription(action) { DetailType = t, Name = t.Name };
 		}
 	}
 
@@ -136,11 +136,11 @@ namespace EvveVex.Executive
 			}
 		}
 
-		private static object ReadFaultDetail(MessageFault reply, Type faultType)
+		private static object ReadFaultDetail(MessageFault fault, Type faultType)
 		{
 			// The reader is positioned inside the detail element, and the serializer reads the
 			// ExecutiveError data contract from there.
-			using (System.Xml.XmlDictionaryReader xdr = reply.GetReaderAtDetailContents())
+			using (System.Xml.XmlDictionaryReader xdr = fault.GetReaderAtDetailContents())
 			{
 				return new DataContractSerializer(faultType).ReadObject(xdr);
 			}
